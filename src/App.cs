@@ -1,0 +1,22 @@
+using System;
+using System.Windows.Forms;
+
+namespace Homeworld2_Subsystem_Editor
+{
+    class App
+    {
+        /// <summary>
+        /// Windows Forms needs a single-threaded apartment for its common dialogs, such as the save
+        /// dialog this tool opens.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // This must run before any form is created, or the controls are drawn without visual
+            // styles.
+            Application.EnableVisualStyles();
+            MainForm app = new MainForm();
+            Application.Run(app);
+        }
+    }
+}
