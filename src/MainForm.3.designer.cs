@@ -516,6 +516,7 @@ namespace Homeworld2_Subsystem_Editor
 			this.Controls.Add(this.StatusBar);
 			this.Controls.Add(this.MainMenu);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+			this.KeyPreview = true;
 			this.MainMenuStrip = this.MainMenu;
 			this.MaximizeBox = false;
 			this.MaximumSize = new System.Drawing.Size(600, 425);

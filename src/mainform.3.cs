@@ -6,7 +6,6 @@ namespace Homeworld2_Subsystem_Editor
 {
     public partial class MainForm : Form
     {
-        private System.ComponentModel.IContainer components = null;
         private string Ver = "0.1.3"; private int Level = 1;
 
         private int CheckerM = 0;
