@@ -242,15 +242,14 @@ namespace Homeworld2_Subsystem_Editor
 
                                         else if (TempArray1[0] == "preciseSelectionLimit")
                                         {
-                                            // Unlike the neighbouring entries, this value is
-                                            // written only at Level 3 or higher. At lower levels
-                                            // the box keeps whatever it held before.
+                                            // The value is written at every level. Only the
+                                            // controls depend on Level.
                                             if (Level >= 3)
                                             {
                                                 Label_Display_12PreciseSelectionLimit.Enabled = this.Enabled;
                                                 Box_Display_12PreciseSelectionLimit.Enabled = this.Enabled;
-                                                Box_Display_12PreciseSelectionLimit.Text = TempArray1[1];
                                             }
+                                            Box_Display_12PreciseSelectionLimit.Text = TempArray1[1];
                                         }
 
                                         else if (TempArray1[0] == "selectionPriority")

@@ -66,6 +66,7 @@ public class EditorTests
         "NewSubSystemType.displayedName = \"Hull Gun\";\n" +
         "NewSubSystemType.sobDescription = \"First line\\nSecond line\";\n" +
         "NewSubSystemType.maxhealth = 1200\n" +
+        "NewSubSystemType.preciseSelectionLimit = 5\n" +
         "--NewSubSystemType.regentime = 99\n" +
         "LoadSharedModel(NewSubSystemType,\"hgn_gun\");\n" +
         "NewSubSystemType.AttackFamily = \"SmallCapitalShip\"\n" +
@@ -173,6 +174,7 @@ public class EditorTests
             "NewSubSystemType.displayedName = \"Hull Gun\"",
             "NewSubSystemType.sobDescription = \"First line\\nSecond line\"",
             "NewSubSystemType.maxhealth = 1200",
+            "NewSubSystemType.preciseSelectionLimit = 5",
             "LoadSharedModel(NewSubSystemType,\"hgn_gun\")",
             "NewSubSystemType.AttackFamily = \"SmallCapitalShip\"",
             "AddSubSystemMultiplier(NewSubSystemType,\"Speed\",\"ThisShipOnly\",\"None\",1.5,1.5,0)",
