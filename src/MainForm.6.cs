@@ -375,6 +375,7 @@ namespace Homeworld2_Subsystem_Editor
         {
             var HW2Directory = new Homeworld2InstallDirectory();
             HW2Directory.ShowDialog();
+            HW2Directory.Dispose();
         }
 
         /// <summary>
@@ -384,6 +385,7 @@ namespace Homeworld2_Subsystem_Editor
         {
             var Infom = new Info();
             Infom.ShowDialog();
+            Infom.Dispose();
         }
 
         /// <summary>
@@ -393,6 +395,7 @@ namespace Homeworld2_Subsystem_Editor
         {
             var KorVersionInfo = new VersionInfoKor();
             KorVersionInfo.ShowDialog();
+            KorVersionInfo.Dispose();
         }
 
         /// <summary>

@@ -30,7 +30,9 @@ namespace Homeworld2_Subsystem_Editor
             if (Button_Acknowledge != DialogResult.Cancel)
             {
 
-                LoadFile = new StreamReader(OpenFileDialog.FileName);
+                // The file is read into memory at once, so its handle is released even when a
+                // line below fails to load.
+                LoadFile = new StreamReader(new MemoryStream(File.ReadAllBytes(OpenFileDialog.FileName)));
 
                 // New and Open stay disabled while a file is loaded. The save, close and reset
                 // commands and the data sheet become available.
@@ -62,9 +64,10 @@ namespace Homeworld2_Subsystem_Editor
                 {
 
                     Read_OneLine = LoadFile.ReadLine();
-                    // Blank lines and the closing null are skipped here, before any character is
-                    // indexed, because an empty line has no character 0 to test.
-                    if (Read_OneLine != "" && Read_OneLine != null)
+                    // Blank lines, lines of only spaces or tabs, and the closing null are skipped
+                    // here, before any character is indexed, because they leave no character 0 to
+                    // test once trimmed.
+                    if (Read_OneLine != null && Read_OneLine.Trim() != "")
                     {
                         // Trimming first lets indented lines match on their first real character.
                         Read_OneLine = Read_OneLine.Trim();
@@ -115,7 +118,9 @@ namespace Homeworld2_Subsystem_Editor
                                             // the first starting with the escape letter. That
                                             // letter is removed and the pieces are joined with
                                             // CRLF, so "One\nTwo" shows as two lines, "One" and
-                                            // "Two".
+                                            // "Two". An empty piece comes from a doubled or a
+                                            // final backslash and stands for one backslash; the
+                                            // piece after it is plain text.
                                             Temp1 = TempArray1[1];
                                             TempArray2 = Temp1.Split('\\');
                                             i = TempArray2.GetLength(0);
@@ -125,6 +130,11 @@ namespace Homeworld2_Subsystem_Editor
                                             // is shown unchanged.
                                             for (j = 1; j < i; j++)
                                             {
+                                                if (TempArray2[j] == "")
+                                                {
+                                                    Temp1 = Temp1 + "\\" + (++j < i ? TempArray2[j] : "");
+                                                    continue;
+                                                }
                                                 TempArray2[j] = TempArray2[j].Remove(0, 1);
                                                 Temp1 = Temp1 + "\r\n" + TempArray2[j];
                                             }
@@ -901,8 +911,8 @@ namespace Homeworld2_Subsystem_Editor
 
 
                             // A lowercase 'l' with 'P' at index 8 marks the sound line. It needs
-                            // at least four comma-separated fields.
-                            if (Read_OneSpelling[0] == 'l' && Read_OneSpelling[8] == 'P')
+                            // at least four comma-separated fields. A shorter 'l' line is skipped.
+                            if (Read_OneSpelling[0] == 'l' && Read_OneSpelling.GetLength(0) > 8 && Read_OneSpelling[8] == 'P')
                             {
                                 TempArray1 = Read_OneLine.Split(',');
                                 TempArray1[1] = TempArray1[1].Trim();

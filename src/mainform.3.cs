@@ -36,6 +36,7 @@ namespace Homeworld2_Subsystem_Editor
                 Info info = new Info();
                 // The info window is modal, so the editor waits until it is closed.
                 info.ShowDialog();
+                info.Dispose();
             }
         }
 

@@ -62,6 +62,7 @@ public class EditorTests
 
     const string Script =
         "-- A hand-written subsystem\n" +
+        "   \t\n" +
         "NewSubSystemType = StartSubSystemConfig()\n" +
         "NewSubSystemType.displayedName = \"Hull Gun\";\n" +
         "NewSubSystemType.sobDescription = \"First line\\nSecond line\";\n" +
