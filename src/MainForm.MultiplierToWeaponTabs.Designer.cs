@@ -11,7 +11,7 @@ namespace Homeworld2_Subsystem_Editor
         /// <summary>
         /// Fields here start disabled, except each tab's row-1 checkbox.
         /// </summary>
-        private void InitializeComponentPart3() 
+        private void InitializeMultiplierToWeaponTabs() 
        {
             this.Box_Multiplier_01No5.CheckedChanged   += new System.EventHandler( this.Box_Multiplier_01No5_CheckedChanged );
             this.Box_Multiplier_07Radius4.Enabled       =   false;

@@ -6,7 +6,7 @@ namespace Homeworld2_Subsystem_Editor
 {
 	public partial class MainForm : Form
 	{
-		private void InitializeComponentPart4()
+		private void InitializeWeaponAndSoundTabs()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 			object[] itemObj;

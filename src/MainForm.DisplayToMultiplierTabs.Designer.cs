@@ -1,6 +1,6 @@
 namespace Homeworld2_Subsystem_Editor {
     public partial class MainForm : System.Windows.Forms.Form {
-        private void InitializeComponentPart2() {
+        private void InitializeDisplayToMultiplierTabs() {
             this.Box_Display_13SelectionPriority.Size = new System.Drawing.Size(100, 21);
             this.Box_Display_13SelectionPriority.TabIndex = 20;
             // 
