@@ -383,9 +383,9 @@ namespace Homeworld2_Subsystem_Editor
         /// </summary>
         private void Menu_Help_Info_Click(object sender, EventArgs e)
         {
-            var Infom = new Info();
-            Infom.ShowDialog();
-            Infom.Dispose();
+            var info = new Info();
+            info.ShowDialog();
+            info.Dispose();
         }
 
         /// <summary>

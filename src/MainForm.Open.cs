@@ -13,7 +13,7 @@ namespace Homeworld2_Subsystem_Editor
         /// </summary>
         private void Menu_File_Open_Click(object sender, EventArgs e)
         {
-            DialogResult Button_Acknowledge;
+            DialogResult result;
 
             // Closes the reader from any earlier open before a new file can be chosen, so only one
             // file handle is held at a time.
@@ -23,11 +23,11 @@ namespace Homeworld2_Subsystem_Editor
             }
 
             OpenFileDialog.InitialDirectory = Application.StartupPath;
-            Button_Acknowledge = OpenFileDialog.ShowDialog();
+            result = OpenFileDialog.ShowDialog();
 
             // Only an explicit Cancel leaves the form as it was; any other result goes on to load
             // the chosen file.
-            if (Button_Acknowledge != DialogResult.Cancel)
+            if (result != DialogResult.Cancel)
             {
 
                 // The file is read into memory at once, so its handle is released even when a

@@ -71,10 +71,10 @@ namespace Homeworld2_Subsystem_Editor
 							// Splits the multi-line text on '\r'. Every piece after the first
 							// still starts with the '\n' of its CRLF line break.
 							TempArray1=Temp1.Split('\r');
-							int temp_lenth=TempArray1.GetLength(0);
+							int temp_length=TempArray1.GetLength(0);
 							Temp1=TempArray1[0];		
 
-							for(int k=1;k<temp_lenth;k++)
+							for(int k=1;k<temp_length;k++)
 								{
 									// Drops that leading '\n'. The pieces are then joined with the
 									// two characters backslash and n, so the script string stays
@@ -192,7 +192,7 @@ namespace Homeworld2_Subsystem_Editor
 						}
 
 
-					// Abilitiy //
+					// Ability //
 					if (Box_Ability_01No1.Checked==Enabled)
 						{
 							SaveFile.WriteLine("");
@@ -319,10 +319,10 @@ namespace Homeworld2_Subsystem_Editor
 							Temp1=Box_Status_02Description.Text;
 
 							TempArray1=Temp1.Split('\r');
-							int temp_lenth=TempArray1.GetLength(0);
+							int temp_length=TempArray1.GetLength(0);
 							Temp1=TempArray1[0];		
 
-							for(int k=1;k<temp_lenth;k++)
+							for(int k=1;k<temp_length;k++)
 								{
 									TempArray1[k]=TempArray1[k].Remove(0,1);															
 									Temp1 += "\\n" + TempArray1[k];
@@ -427,7 +427,7 @@ namespace Homeworld2_Subsystem_Editor
 								}
 						}
 
-					// Abilitiy //
+					// Ability //
 					if (Box_Ability_01No1.Checked==Enabled)
 						{
 							SaveFile.WriteLine("");

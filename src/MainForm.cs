@@ -29,7 +29,7 @@ namespace Homeworld2_Subsystem_Editor
 
         }
 
-        private void WeaponForm_KeyDown(object sender, KeyEventArgs e)
+        private void MainForm_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F1)
             {
