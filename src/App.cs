@@ -15,8 +15,7 @@ namespace Homeworld2_Subsystem_Editor
             // This must run before any form is created, or the controls are drawn without visual
             // styles.
             Application.EnableVisualStyles();
-            MainForm app = new MainForm();
-            Application.Run(app);
+            Application.Run(new MainForm());
         }
     }
 }

@@ -121,8 +121,7 @@ namespace Homeworld2_Subsystem_Editor
                                             // "Two". An empty piece comes from a doubled or a
                                             // final backslash and stands for one backslash; the
                                             // piece after it is plain text.
-                                            Temp1 = TempArray1[1];
-                                            TempArray2 = Temp1.Split('\\');
+                                            TempArray2 = TempArray1[1].Split('\\');
                                             i = TempArray2.GetLength(0);
                                             Temp1 = TempArray2[0];
 

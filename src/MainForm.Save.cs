@@ -66,11 +66,9 @@ namespace Homeworld2_Subsystem_Editor
 					if (Box_Status_01Name.Text!="")					SaveFile.WriteLine("NewSubSystemType.displayedName = \"" + Box_Status_01Name.Text + "\"");
 					if (Box_Status_02Description.Text!="")
 						{
-							Temp1=Box_Status_02Description.Text;
-
 							// Splits the multi-line text on '\r'. Every piece after the first
 							// still starts with the '\n' of its CRLF line break.
-							TempArray1=Temp1.Split('\r');
+							TempArray1=Box_Status_02Description.Text.Split('\r');
 							int temp_length=TempArray1.GetLength(0);
 							Temp1=TempArray1[0];		
 
@@ -316,9 +314,7 @@ namespace Homeworld2_Subsystem_Editor
 					if (Box_Status_01Name.Text!="")					SaveFile.WriteLine("NewSubSystemType.displayedName = \"" + Box_Status_01Name.Text + "\"");
 					if (Box_Status_02Description.Text!="")
 						{
-							Temp1=Box_Status_02Description.Text;
-
-							TempArray1=Temp1.Split('\r');
+							TempArray1=Box_Status_02Description.Text.Split('\r');
 							int temp_length=TempArray1.GetLength(0);
 							Temp1=TempArray1[0];		
 

@@ -59,11 +59,10 @@ namespace Homeworld2_Subsystem_Editor
 				// becomes the two characters backslash and n.
 				if (Box_Status_02Description.Text != "")
 				{
-					Temp1 = Box_Status_02Description.Text;
 					// The text box separates lines with "\r\n". Splitting on '\r' leaves a leading
 					// '\n' on every piece after the first, and that '\n' is dropped below. For
 					// example, "ab\r\ncd" splits into "ab" and "\ncd", and is written as ab\ncd.
-					TempArray1 = Temp1.Split('\r');
+					TempArray1 = Box_Status_02Description.Text.Split('\r');
 					i = TempArray1.GetLength(0);
 					// The first piece has no leading '\n', so it is taken as is, and the loop
 					// starts at 1.
