@@ -302,8 +302,6 @@ namespace Homeworld2_Subsystem_Editor
 
         // 텍스트처리 부분
         private string Read_OneLine;
-        private string[] Read_Line;
-        private string Read_All;
         private char[] Read_OneSpelling;
         private string Temp1;
         private string[] TempArray1;
